@@ -1,0 +1,16 @@
+using System;
+using Serilog;
+using Serilog.Configuration;
+using Serilog.Core;
+
+namespace Plugin.Extension
+{
+    public static class LoggerSinkConfigurationExtensions
+    {
+        public static LoggerConfiguration IikoSink(
+            this LoggerSinkConfiguration loggerConfiguration, IFormatProvider formatProvider = null)
+        {
+            return loggerConfiguration.Sink(new LogEventSinks.IikoSink(formatProvider));
+        }
+    }
+}
