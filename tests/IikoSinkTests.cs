@@ -29,9 +29,11 @@ namespace Plugin.Extension.Tests
             logger.Information("Sum {Sum}", 1.5);
             logger.Error(new InvalidOperationException("boom"), "Failed {Sum}", 2.5);
             logger.Error("Failed");
+            logger.Fatal(new InvalidOperationException("crash"), "Fatal");
+            logger.Warning("Late");
             logger.Debug("Debug");
 
-            Assert.Equal(new[] { "Info Sum 1,5", "Error Failed 2,5 boom", "Error Failed", "Warn Debug" }, log.Lines);
+            Assert.Equal(new[] { "Info Sum 1,5", "Error Failed 2,5 boom", "Error Failed", "Error Fatal crash", "Warn Late", "Info Debug" }, log.Lines);
         }
     }
 }
